@@ -9,9 +9,18 @@ using System.Resources;
 using System.Threading;
 using FT.TradingBL;
 using FT.GenericBL;
+using System.Web.SessionState;
+using System.Xml.Serialization;
+using FT.Sessions;
+using BaseSessionManager;
 
 public partial class SessionExpire : FT.BasePageUI
 {
+    protected HiddenField hidBackURL;
+    protected FTWebLabel lblMesssage;
+    protected FTWebHyperLink hlLogin;
+    protected HtmlForm frmSessionExpire;
+
     public static string CSSFolder
     {
         get

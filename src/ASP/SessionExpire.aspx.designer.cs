@@ -75,12 +75,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control4() {
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlTitle)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTitle))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control4));
             object[] __pintspvar;
             __pintspvar = new object[5];
@@ -197,12 +192,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlMeta __BuildControl__control5() {
             System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlMeta)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlMeta))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlMeta();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlMeta();
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("http-equiv", "X-UA-Compatible");
             @__ctrl.Content = "IE=EmulateIE7";
             object[] __pintspvar = new object[5];
@@ -463,12 +453,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.HiddenField __BuildControlhidBackURL() {
             System.Web.UI.WebControls.HiddenField @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.WebControls.HiddenField)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.HiddenField))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.WebControls.HiddenField();
-            }
+            @__ctrl = new System.Web.UI.WebControls.HiddenField();
             this.hidBackURL = @__ctrl;
             @__ctrl.ID = "hidBackURL";
             object[] __pintspvar;
@@ -484,12 +469,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private FTWebControl.FTWebLabel __BuildControllblMesssage() {
             FTWebControl.FTWebLabel @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((FTWebControl.FTWebLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
-            }
-            else {
-                @__ctrl = new FTWebControl.FTWebLabel();
-            }
+            @__ctrl = new FTWebControl.FTWebLabel();
             this.lblMesssage = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblMesssage";
@@ -506,12 +486,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private FTWebControl.FTWebHyperLink __BuildControlhlLogin() {
             FTWebControl.FTWebHyperLink @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((FTWebControl.FTWebHyperLink)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebHyperLink))));
-            }
-            else {
-                @__ctrl = new FTWebControl.FTWebHyperLink();
-            }
+            @__ctrl = new FTWebControl.FTWebHyperLink();
             this.hlLogin = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "hlLogin";
@@ -531,12 +506,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlForm __BuildControlfrmSessionExpire() {
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlForm)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlForm))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             this.frmSessionExpire = @__ctrl;
             @__ctrl.ID = "frmSessionExpire";
             System.Web.UI.WebControls.HiddenField @__parser = this.__BuildControlhidBackURL();
