@@ -82,8 +82,16 @@ public class PageDriver : MarshalByRefObject
     public string[] Folders(string product, string uiCulture)
     {
         NewContext(new PageRequest("", null, null, new StringWriter()), session => session["Product"] = product);
+        var culture = Thread.CurrentThread.CurrentUICulture;
         Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(uiCulture);
-        return new[] { SessionExpire.CSSFolder, SessionExpire.IMAGESFolder };
+        try
+        {
+            return new[] { SessionExpire.CSSFolder, SessionExpire.IMAGESFolder };
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentUICulture = culture;
+        }
     }
 
     static HttpContext NewContext(HttpWorkerRequest request, Action<HttpSessionState> login)
