@@ -68,7 +68,7 @@ public partial class SessionExpire : FT.BasePageUI
         if (!string.IsNullOrEmpty(Request.QueryString["SessionExpired"]))
         {
             // A non-numeric value throws here, before the session is cleared.
-            iSessionExpired = Convert.ToInt32(Request.QueryString["SessionExpired"].ToString());
+            iSessionExpired = Convert.ToInt32(Request.QueryString["SessionExpired"]);
         }
         if (iSessionExpired == 1)
         {
